@@ -2,10 +2,9 @@ using UnityEngine;
 
 public class MovementManager : MonoBehaviour
 {
-    // Start is called before the first frame update
-
     bool interactionEnabled = false;
 
+    // Start is called before the first frame update
     void Start()
     {
 
